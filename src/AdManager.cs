@@ -31,6 +31,11 @@ public class AdManager : MonoBehaviour {
 		bannerView.Hide ();
 		bannerView.Destroy ();
 	}
+	// Native ads outlive the scene unless destroyed.
+	void OnDestroy(){
+		bannerView.Destroy ();
+		interstitialAd.Destroy ();
+	}
 	// load ir ready ads kad butu galima juos iskviesti po kazkiek laiko
 	public void Init(){
 		LoadRewardBasedAd ();

@@ -44,6 +44,7 @@ namespace GoogleMobileAds.Api {
 			loaded = false;
 			Debug.Log ("Interstitial shown");
 		}
+		public void Destroy(){}
 	}
 	public class BannerView {
 		public BannerView(string adUnitId, AdSize adSize, AdPosition adPosition){}
